@@ -1,5 +1,7 @@
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
+using System;
 using System.Diagnostics;
 using System.Reflection;
 
@@ -24,5 +26,36 @@ namespace ___codefort
 	
 	internal static class StringDecoder
 	{
+		// A stand-in: it leaves the hidden strings as they are and decodes none.
+		internal static string it(string s)
+		{
+			return s;
+		}
+	}
+
+	[HideModuleName]
+	[StandardModule]
+	internal sealed class MyProject
+	{
+		internal static readonly MyApplication Application = new MyApplication();
+	}
+
+	internal class MyApplication : WindowsFormsApplicationBase
+	{
+		public MyApplication()
+		{
+			this.SaveMySettingsOnExit = true;
+		}
+
+		protected override void OnCreateMainForm()
+		{
+			this.MainForm = new AboutForm();
+		}
+
+		[STAThread]
+		internal static void Main(string[] args)
+		{
+			MyProject.Application.Run(args);
+		}
 	}
 }
