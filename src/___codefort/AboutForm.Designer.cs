@@ -410,23 +410,21 @@ namespace ___codefort
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				MouseEventHandler h = new MouseEventHandler(this.TitleBar_MouseDown);
-                MouseEventHandler value2 = new MouseEventHandler(this.TitleBar_MouseUp);
-                MouseEventHandler value3 = new MouseEventHandler(this.TitleBar_MouseMove);
-                bool flag = this.titleBar != null;
-				if (flag)
+				MouseEventHandler mouseDownHandler = new MouseEventHandler(this.TitleBar_MouseDown);
+                MouseEventHandler mouseUpHandler = new MouseEventHandler(this.TitleBar_MouseUp);
+                MouseEventHandler mouseMoveHandler = new MouseEventHandler(this.TitleBar_MouseMove);
+				if (this.titleBar != null)
 				{
-					this.titleBar.MouseDown -= h;
-					this.titleBar.MouseUp -= value2;
-					this.titleBar.MouseMove -= value3;
+					this.titleBar.MouseDown -= mouseDownHandler;
+					this.titleBar.MouseUp -= mouseUpHandler;
+					this.titleBar.MouseMove -= mouseMoveHandler;
 				}
 				this.titleBar = value;
-				flag = (this.titleBar != null);
-				if (flag)
+				if (this.titleBar != null)
 				{
-					this.titleBar.MouseDown += h;
-					this.titleBar.MouseUp += value2;
-					this.titleBar.MouseMove += value3;
+					this.titleBar.MouseDown += mouseDownHandler;
+					this.titleBar.MouseUp += mouseUpHandler;
+					this.titleBar.MouseMove += mouseMoveHandler;
 				}
 			}
 		}
@@ -455,17 +453,15 @@ namespace ___codefort
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.MinimizeButton_Click);
-                bool flag = this.minimizeButton != null;
-				if (flag)
+				EventHandler clickHandler = new EventHandler(this.MinimizeButton_Click);
+				if (this.minimizeButton != null)
 				{
-					this.minimizeButton.Click -= value2;
+					this.minimizeButton.Click -= clickHandler;
 				}
 				this.minimizeButton = value;
-				flag = (this.minimizeButton != null);
-				if (flag)
+				if (this.minimizeButton != null)
 				{
-					this.minimizeButton.Click += value2;
+					this.minimizeButton.Click += clickHandler;
 				}
 			}
 		}
@@ -480,17 +476,15 @@ namespace ___codefort
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.CloseButton_Click);
-                bool flag = this.closeButton != null;
-				if (flag)
+				EventHandler clickHandler = new EventHandler(this.CloseButton_Click);
+				if (this.closeButton != null)
 				{
-					this.closeButton.Click -= value2;
+					this.closeButton.Click -= clickHandler;
 				}
 				this.closeButton = value;
-				flag = (this.closeButton != null);
-				if (flag)
+				if (this.closeButton != null)
 				{
-					this.closeButton.Click += value2;
+					this.closeButton.Click += clickHandler;
 				}
 			}
 		}
