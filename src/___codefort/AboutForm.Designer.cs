@@ -90,99 +90,99 @@ namespace ___codefort
             // 
             this.WebsiteLink.AutoSize = true;
             this.WebsiteLink.BackColor = System.Drawing.Color.Transparent;
-            this.WebsiteLink.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.WebsiteLink.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.WebsiteLink.ForeColor = System.Drawing.Color.White;
             this.WebsiteLink.LinkColor = System.Drawing.Color.White;
             this.WebsiteLink.Location = new System.Drawing.Point(85, 185);
-            this.WebsiteLink.Name = StringDecoder.it("sVQTs^]ZS\u000E");
+            this.WebsiteLink.Name = StringDecoder.Decode("sVQTs^]ZS\u000E");
             this.WebsiteLink.Size = new System.Drawing.Size(217, 20);
             this.WebsiteLink.TabIndex = 69;
             this.WebsiteLink.TabStop = true;
-            this.WebsiteLink.Text = StringDecoder.it("WKKO\u0005\u0010\u0010HHH\u0011RFLZ\\JMVKFHVQ\u0011\\PR");
+            this.WebsiteLink.Text = StringDecoder.Decode("WKKO\u0005\u0010\u0010HHH\u0011RFLZ\\JMVKFHVQ\u0011\\PR");
             // 
             // WebsiteCaption
             // 
             this.WebsiteCaption.AutoSize = true;
             this.WebsiteCaption.BackColor = System.Drawing.Color.Transparent;
-            this.WebsiteCaption.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.WebsiteCaption.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.WebsiteCaption.ForeColor = System.Drawing.Color.White;
             this.WebsiteCaption.Location = new System.Drawing.Point(15, 185);
-            this.WebsiteCaption.Name = StringDecoder.it("s^]ZS\u0008");
+            this.WebsiteCaption.Name = StringDecoder.Decode("s^]ZS\u0008");
             this.WebsiteCaption.Size = new System.Drawing.Size(71, 20);
             this.WebsiteCaption.TabIndex = 68;
-            this.WebsiteCaption.Text = StringDecoder.it("hZ]LVKZ\u0005");
+            this.WebsiteCaption.Text = StringDecoder.Decode("hZ]LVKZ\u0005");
             // 
             // SerialValue
             // 
             this.SerialValue.AutoSize = true;
             this.SerialValue.BackColor = System.Drawing.Color.Transparent;
-            this.SerialValue.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SerialValue.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SerialValue.ForeColor = System.Drawing.Color.White;
             this.SerialValue.Location = new System.Drawing.Point(149, 152);
-            this.SerialValue.Name = StringDecoder.it("s^]ZS\t");
+            this.SerialValue.Name = StringDecoder.Decode("s^]ZS\t");
             this.SerialValue.Size = new System.Drawing.Size(106, 20);
             this.SerialValue.TabIndex = 67;
-            this.SerialValue.Text = StringDecoder.it("");
+            this.SerialValue.Text = StringDecoder.Decode("");
             // 
             // SerialCaption
             // 
             this.SerialCaption.AutoSize = true;
             this.SerialCaption.BackColor = System.Drawing.Color.Transparent;
-            this.SerialCaption.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SerialCaption.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SerialCaption.ForeColor = System.Drawing.Color.White;
             this.SerialCaption.Location = new System.Drawing.Point(15, 152);
-            this.SerialCaption.Name = StringDecoder.it("s^]ZS\u000E");
+            this.SerialCaption.Name = StringDecoder.Decode("s^]ZS\u000E");
             this.SerialCaption.Size = new System.Drawing.Size(124, 20);
             this.SerialCaption.TabIndex = 66;
-            this.SerialCaption.Text = StringDecoder.it("|PRO^QF\u001FQ^RZ\u0005");
+            this.SerialCaption.Text = StringDecoder.Decode("|PRO^QF\u001FQ^RZ\u0005");
             // 
             // VersionValue
             // 
             this.VersionValue.AutoSize = true;
             this.VersionValue.BackColor = System.Drawing.Color.Transparent;
-            this.VersionValue.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.VersionValue.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VersionValue.ForeColor = System.Drawing.Color.White;
             this.VersionValue.Location = new System.Drawing.Point(149, 113);
-            this.VersionValue.Name = StringDecoder.it("s^]ZS\u000B");
+            this.VersionValue.Name = StringDecoder.Decode("s^]ZS\u000B");
             this.VersionValue.Size = new System.Drawing.Size(57, 20);
             this.VersionValue.TabIndex = 65;
-            this.VersionValue.Text = StringDecoder.it("");
+            this.VersionValue.Text = StringDecoder.Decode("");
             // 
             // VersionCaption
             // 
             this.VersionCaption.AutoSize = true;
             this.VersionCaption.BackColor = System.Drawing.Color.Transparent;
-            this.VersionCaption.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.VersionCaption.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VersionCaption.ForeColor = System.Drawing.Color.White;
             this.VersionCaption.Location = new System.Drawing.Point(15, 113);
-            this.VersionCaption.Name = StringDecoder.it("s^]ZS\u000C");
+            this.VersionCaption.Name = StringDecoder.Decode("s^]ZS\u000C");
             this.VersionCaption.Size = new System.Drawing.Size(122, 20);
             this.VersionCaption.TabIndex = 64;
-            this.VersionCaption.Text = StringDecoder.it("");
+            this.VersionCaption.Text = StringDecoder.Decode("");
             // 
             // UserValue
             // 
             this.UserValue.AutoSize = true;
             this.UserValue.BackColor = System.Drawing.Color.Transparent;
-            this.UserValue.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.UserValue.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.UserValue.ForeColor = System.Drawing.Color.White;
             this.UserValue.Location = new System.Drawing.Point(149, 74);
-            this.UserValue.Name = StringDecoder.it("s^]ZS\r");
+            this.UserValue.Name = StringDecoder.Decode("s^]ZS\r");
             this.UserValue.Size = new System.Drawing.Size(127, 20);
             this.UserValue.TabIndex = 63;
-            this.UserValue.Text = StringDecoder.it("gIVMJL\u001F~[]SP\\TZM");
+            this.UserValue.Text = StringDecoder.Decode("gIVMJL\u001F~[]SP\\TZM");
             // 
             // UserCaption
             // 
             this.UserCaption.AutoSize = true;
             this.UserCaption.BackColor = System.Drawing.Color.Transparent;
-            this.UserCaption.Font = new System.Drawing.Font(StringDecoder.it("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.UserCaption.Font = new System.Drawing.Font(StringDecoder.Decode("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.UserCaption.ForeColor = System.Drawing.Color.White;
             this.UserCaption.Location = new System.Drawing.Point(15, 74);
-            this.UserCaption.Name = StringDecoder.it("s^]ZS\u0006");
+            this.UserCaption.Name = StringDecoder.Decode("s^]ZS\u0006");
             this.UserCaption.Size = new System.Drawing.Size(112, 20);
             this.UserCaption.TabIndex = 62;
-            this.UserCaption.Text = StringDecoder.it("oMP[J\\K\u001FQ^RZ\u0005");
+            this.UserCaption.Text = StringDecoder.Decode("oMP[J\\K\u001FQ^RZ\u0005");
             // 
             // TitleBar
             // 
@@ -193,7 +193,7 @@ namespace ___codefort
             this.TitleBar.Controls.Add(this.TitleLabel);
             this.TitleBar.Dock = System.Windows.Forms.DockStyle.Top;
             this.TitleBar.Location = new System.Drawing.Point(0, 0);
-            this.TitleBar.Name = StringDecoder.it("yPMRrZQJ");
+            this.TitleBar.Name = StringDecoder.Decode("yPMRrZQJ");
             this.TitleBar.Size = new System.Drawing.Size(330, 60);
             this.TitleBar.TabIndex = 61;
             // 
@@ -203,13 +203,13 @@ namespace ___codefort
             this.MinimizeButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Lime;
             this.MinimizeButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Gray;
             this.MinimizeButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.MinimizeButton.Font = new System.Drawing.Font(StringDecoder.it("hZ][VQXL"), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
+            this.MinimizeButton.Font = new System.Drawing.Font(StringDecoder.Decode("hZ][VQXL"), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
             this.MinimizeButton.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.MinimizeButton.Location = new System.Drawing.Point(240, 10);
-            this.MinimizeButton.Name = StringDecoder.it("}JKKPQ\u000C");
+            this.MinimizeButton.Name = StringDecoder.Decode("}JKKPQ\u000C");
             this.MinimizeButton.Size = new System.Drawing.Size(43, 36);
             this.MinimizeButton.TabIndex = 79;
-            this.MinimizeButton.Text = StringDecoder.it("\u000F");
+            this.MinimizeButton.Text = StringDecoder.Decode("\u000F");
             this.MinimizeButton.UseVisualStyleBackColor = true;
             // 
             // CloseButton
@@ -218,20 +218,20 @@ namespace ___codefort
             this.CloseButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Lime;
             this.CloseButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Gray;
             this.CloseButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.CloseButton.Font = new System.Drawing.Font(StringDecoder.it("hZ][VQXL"), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
+            this.CloseButton.Font = new System.Drawing.Font(StringDecoder.Decode("hZ][VQXL"), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
             this.CloseButton.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.CloseButton.Location = new System.Drawing.Point(281, 10);
-            this.CloseButton.Name = StringDecoder.it("}JKKPQ\u000B");
+            this.CloseButton.Name = StringDecoder.Decode("}JKKPQ\u000B");
             this.CloseButton.Size = new System.Drawing.Size(43, 36);
             this.CloseButton.TabIndex = 78;
-            this.CloseButton.Text = StringDecoder.it("M");
+            this.CloseButton.Text = StringDecoder.Decode("M");
             this.CloseButton.UseVisualStyleBackColor = true;
             // 
             // LogoBox
             // 
-            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.it("oV\\KJMZ}PG\u000B\u0011vR^XZ"))));
+            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.Decode("oV\\KJMZ}PG\u000B\u0011vR^XZ"))));
             this.LogoBox.Location = new System.Drawing.Point(9, 10);
-            this.LogoBox.Name = StringDecoder.it("oV\\KJMZ}PG\u000B");
+            this.LogoBox.Name = StringDecoder.Decode("oV\\KJMZ}PG\u000B");
             this.LogoBox.Size = new System.Drawing.Size(37, 36);
             this.LogoBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.LogoBox.TabIndex = 77;
@@ -240,20 +240,20 @@ namespace ___codefort
             // TitleLabel
             // 
             this.TitleLabel.AutoSize = true;
-            this.TitleLabel.Font = new System.Drawing.Font(StringDecoder.it("~MV^S"), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TitleLabel.Font = new System.Drawing.Font(StringDecoder.Decode("~MV^S"), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TitleLabel.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.TitleLabel.Location = new System.Drawing.Point(54, 19);
-            this.TitleLabel.Name = StringDecoder.it("~OOkVKSZ");
+            this.TitleLabel.Name = StringDecoder.Decode("~OOkVKSZ");
             this.TitleLabel.Size = new System.Drawing.Size(169, 22);
             this.TitleLabel.TabIndex = 76;
-            this.TitleLabel.Text = StringDecoder.it("gIVMJL\u001F~[]SP\\TZM");
+            this.TitleLabel.Text = StringDecoder.Decode("gIVMJL\u001F~[]SP\\TZM");
             // 
             // FooterPanel
             // 
             this.FooterPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.FooterPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.FooterPanel.Location = new System.Drawing.Point(0, 224);
-            this.FooterPanel.Name = StringDecoder.it("}PKKPR{P\\TvQYP");
+            this.FooterPanel.Name = StringDecoder.Decode("}PKKPR{P\\TvQYP");
             this.FooterPanel.Size = new System.Drawing.Size(330, 48);
             this.FooterPanel.TabIndex = 60;
             // 
@@ -274,11 +274,11 @@ namespace ___codefort
             this.Controls.Add(this.TitleBar);
             this.Controls.Add(this.FooterPanel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringDecoder.it("\u001BKWVL\u0011v\\PQ"))));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringDecoder.Decode("\u001BKWVL\u0011v\\PQ"))));
             this.MaximizeBox = false;
-            this.Name = StringDecoder.it("yPMR\u000C");
+            this.Name = StringDecoder.Decode("yPMR\u000C");
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = StringDecoder.it("~]PJK");
+            this.Text = StringDecoder.Decode("~]PJK");
             this.TopMost = true;
 
             this.TitleBar.ResumeLayout(false);

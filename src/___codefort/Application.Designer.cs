@@ -27,7 +27,7 @@ namespace ___codefort
 	internal static class StringDecoder
 	{
 		// A stand-in: it leaves the hidden strings as they are and decodes none.
-		internal static string it(string s)
+		internal static string Decode(string s)
 		{
 			return s;
 		}

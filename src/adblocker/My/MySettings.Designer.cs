@@ -70,10 +70,10 @@ namespace adblocker.My {
         [DefaultSettingValueAttribute("True")]
         public bool first {
             get {
-                return ((bool)(this[global::___codefort.StringDecoder.it("YVMLK")]));
+                return ((bool)(this[global::___codefort.StringDecoder.Decode("YVMLK")]));
             }
             set {
-                this[global::___codefort.StringDecoder.it("YVMLK")] = value;
+                this[global::___codefort.StringDecoder.Decode("YVMLK")] = value;
             }
         }
 
@@ -94,10 +94,10 @@ namespace adblocker.My {
         [DefaultSettingValueAttribute("True")]
         public bool adblock {
             get {
-                return ((bool)(this[global::___codefort.StringDecoder.it("^[]SP\\T")]));
+                return ((bool)(this[global::___codefort.StringDecoder.Decode("^[]SP\\T")]));
             }
             set {
-                this[global::___codefort.StringDecoder.it("^[]SP\\T")] = value;
+                this[global::___codefort.StringDecoder.Decode("^[]SP\\T")] = value;
             }
         }
 
@@ -106,10 +106,10 @@ namespace adblocker.My {
         [DefaultSettingValueAttribute("")]
         public string serial {
             get {
-                return ((string)(this[global::___codefort.StringDecoder.it("LZMV^S")]));
+                return ((string)(this[global::___codefort.StringDecoder.Decode("LZMV^S")]));
             }
             set {
-                this[global::___codefort.StringDecoder.it("LZMV^S")] = value;
+                this[global::___codefort.StringDecoder.Decode("LZMV^S")] = value;
             }
         }
     }

@@ -14,7 +14,7 @@ namespace adblocker.My.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((object.ReferenceEquals(resourceMan, null))) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(global::___codefort.StringDecoder.it("^[]SP\\TZM\u0011mZLPJM\\ZL"), typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(global::___codefort.StringDecoder.Decode("^[]SP\\TZM\u0011mZLPJM\\ZL"), typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
